@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+using System.Web.Services;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace nfse_sigiss_v1_03 {
+	[GeneratedCodeAttribute("SharpDevelop", "4.4.1.9729-7196a277")]
+	[DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[XmlTypeAttribute(Namespace="http://iss.londrina.pr.gov.br/ws/v1_03")]
+	[SerializableAttribute()]
+	public class tcEstruturaDescricaoErros {
+
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+		public string id;
+
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+		public string DescricaoProcesso;
+		
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+		public string DescricaoErro;
+	}
+}
